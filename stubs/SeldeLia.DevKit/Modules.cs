@@ -40,15 +40,6 @@ namespace SeldeLia.DevKit.Administration.UI
     }
 }
 
-namespace SeldeLia.DevKit.Licensing.UI
-{
-    public static class LicensingUIModule
-    {
-        public static void AddLicensingUIModule(this WebApplicationBuilder builder) { }
-        public static void UseLicensingUIModule(this WebApplication app) { }
-    }
-}
-
 namespace SeldeLia.DevKit.AIChatBot.UI
 {
     public static class AIChatBotUIModule
@@ -64,15 +55,6 @@ namespace SeldeLia.DevKit.Tracking.UI
     {
         public static void AddTrackingUIModule(this WebApplicationBuilder builder) { }
         public static void UseTrackingUIModule(this WebApplication app) { }
-    }
-}
-
-namespace SeldeLia.DevKit.Pricing.UI
-{
-    public static class PricingUIModule
-    {
-        public static void AddPricingUIModule(this WebApplicationBuilder builder) { }
-        public static void UsePricingUIModule(this WebApplication app) { }
     }
 }
 

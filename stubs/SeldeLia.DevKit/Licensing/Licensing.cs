@@ -1,7 +1,9 @@
 // Stand-in for SeldeLia.DevKit's Licensing module: the license, the instructions component that a client may replace,
-// and the texts that the instructions read.
+// its texts, and the UI module whose licenses page (LicenseList.razor) renders them.
+using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Components;
 using SeldeLia.DevKit.Contracts.Domain;
+using SeldeLia.DevKit.Web.Blazor.Server.Extensions;
 
 namespace SeldeLia.DevKit.Licensing.Dtos
 {
@@ -21,6 +23,15 @@ namespace SeldeLia.DevKit.Licensing.UI.Pages.Licenses.Components
     {
         [Parameter]
         public Dtos.GetLicenseDto License { get; set; } = default!;
+    }
+}
+
+namespace SeldeLia.DevKit.Licensing.UI
+{
+    public static class LicensingUIModule
+    {
+        public static void AddLicensingUIModule(this WebApplicationBuilder builder) => builder.Services.RegisterUIModule(typeof(LicensingUIModule).Assembly);
+        public static void UseLicensingUIModule(this WebApplication app) { }
     }
 }
 

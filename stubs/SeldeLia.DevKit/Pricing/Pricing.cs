@@ -1,8 +1,10 @@
-// Stand-in for SeldeLia.DevKit's Pricing module: the plan, the plans component that a client may replace,
-// its texts and the price markup helper.
+// Stand-in for SeldeLia.DevKit's Pricing module: the plan, the plans component that a client may replace, its texts,
+// the price markup helper, and the UI module whose demo page (PlansDemo.razor) renders the plans.
 using System.Net;
+using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Components;
 using SeldeLia.DevKit.Contracts.Domain;
+using SeldeLia.DevKit.Web.Blazor.Server.Extensions;
 
 namespace SeldeLia.DevKit.Pricing.Dtos
 {
@@ -28,6 +30,15 @@ namespace SeldeLia.DevKit.Pricing.UI.Pages.Plans.Components
     {
         [Parameter]
         public List<Dtos.GetPlanDto>? Plans { get; set; }
+    }
+}
+
+namespace SeldeLia.DevKit.Pricing.UI
+{
+    public static class PricingUIModule
+    {
+        public static void AddPricingUIModule(this WebApplicationBuilder builder) => builder.Services.RegisterUIModule(typeof(PricingUIModule).Assembly);
+        public static void UsePricingUIModule(this WebApplication app) { }
     }
 }
 
