@@ -22,7 +22,7 @@ public class PlansAndLicensesTests : AdminPanelContext
         Assert.Equal("199", page.Find(".text-decoration-line-through").TextContent);
         Assert.Single(page.FindAll(".bg-warning.bg-opacity-10"));
         Assert.Contains("Free", page.FindAll(".card")[3].TextContent);
-        Assert.Equal(4, page.FindAll(".cb-pricing-description").Count);
+        Assert.Contains("The essentials.", page.FindAll(".card")[4].TextContent);
     }
 
     [Fact]
@@ -36,7 +36,7 @@ public class PlansAndLicensesTests : AdminPanelContext
 
         Assert.Single(plans.FindAll(".bg-warning.bg-opacity-10"));
         Assert.Contains("First time", plans.FindAll(".card")[1].TextContent);
-        Assert.Empty(plans.FindAll(".cb-pricing-description"));
+        Assert.Contains("<b>x</b>", plans.FindAll(".card")[1].InnerHtml);
     }
 
     [Fact]

@@ -86,7 +86,7 @@ namespace SeldeLia.DevKit.Clients.AdminPanel.Pages.Shared
             builder.CloseRegion();
             builder.CloseElement();
 
-            if (!plan.Features.IsNullOrEmptyOrWhiteSpace() && !plan.Description.IsNullOrEmptyOrWhiteSpace())
+            if (!plan.Features.IsNullOrEmptyOrWhiteSpace() || !plan.Description.IsNullOrEmptyOrWhiteSpace())
             {
                 builder.OpenElement(18, "div");
                 builder.AddAttribute(19, "class", "flex-grow-1 mb-2");
