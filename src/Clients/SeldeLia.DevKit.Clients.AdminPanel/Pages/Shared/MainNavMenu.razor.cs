@@ -8,7 +8,6 @@ using SeldeLia.DevKit.Web.Blazor.Server.Components;
 
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Components;
-using Microsoft.AspNetCore.Components.CompilerServices;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.Components.Web;
@@ -42,9 +41,9 @@ public class MainNavMenu : ComponentBase
         __builder.AddMarkupContent(8, "\r\n            ");
         __builder.OpenComponent<SelectLanguage>(9);
         __builder.AddComponentParameter(10, "BtnCssClass", "btn text-white borderless m-1 p-0");
-        __builder.AddComponentParameter(11, "ShowIcon", RuntimeHelpers.TypeCheck<bool>(true));
-        __builder.AddComponentParameter(12, "ShowShortName", RuntimeHelpers.TypeCheck<bool>(true));
-        __builder.AddComponentParameter(13, "ShowSelectedItem", RuntimeHelpers.TypeCheck<bool>(true));
+        __builder.AddComponentParameter(11, "ShowIcon", true);
+        __builder.AddComponentParameter(12, "ShowShortName", true);
+        __builder.AddComponentParameter(13, "ShowSelectedItem", true);
         __builder.CloseComponent();
         __builder.CloseElement();
         __builder.AddMarkupContent(14, "\r\n        ");
@@ -88,7 +87,7 @@ public class MainNavMenu : ComponentBase
         __builder.AddMarkupContent(44, "\r\n\r\n        ");
 
         __builder.OpenComponent<CustomNavMenu>(45);
-        __builder.AddComponentParameter(46, "NavItemClickedCallback", RuntimeHelpers.TypeCheck<EventCallback>(EventCallback.Factory.Create(this, CloseNavMenu)));
+        __builder.AddComponentParameter(46, "NavItemClickedCallback", EventCallback.Factory.Create(this, CloseNavMenu));
         __builder.CloseComponent();
         __builder.AddMarkupContent(47, "\r\n\r\n        ");
 
